@@ -1,0 +1,10 @@
+namespace SmartRecorderUpdateUtility {
+    /// <summary>
+    /// MainWindow
+    /// </summary>
+    public partial class MainWindow : System.Windows.Window {
+        public MainWindow() {
+            InitializeComponent();
+        }
+    }
+}
