@@ -1,4 +1,3 @@
-using BeGaze2.RecordingUnit;
 using System;
 using System.Security;
 using System.Text;
